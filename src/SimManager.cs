@@ -460,4 +460,8 @@ using DarkTonic.MasterAudio;
 	[SerializeField]private TweenPosition share_PopupPositionTween;
 	[SerializeField]private UILabel share_TitleLabel;
 	[SerializeField]private UILabel share_DescriptionLabel;
+
+	private void Awake(){
+		instance = this;
+	}
 }
